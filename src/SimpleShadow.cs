@@ -30,8 +30,6 @@ public class SimpleShadow : MonoBehaviour
 			this.cachedTransform.position = raycastHit.point + this.diff;
 			return;
 		}
-		// On a miss the offset is applied locally, so it sits relative to the parent, which may
-		// differ from target when target was assigned.
-		this.cachedTransform.localPosition = this.diff;
+		this.cachedTransform.position = this.target.position + this.diff;
 	}
 }
